@@ -94,9 +94,9 @@ namespace UI
         {
             if (list_items.SelectedItems.Count == 1)
             {
-                int selectindex = (int)list_items.SelectedItems[0].Tag;
-                lab_ItemDescribe.Text = "物品：" + Program.bll.strItems[selectindex * 2] + " ID:" + selectindex;
-                lab_ItemDescribe2.Text = "描述：" + Program.bll.strItems[selectindex * 2 + 1];
+                int itemID = (int)list_items.SelectedItems[0].Tag;
+                lab_ItemDescribe.Text = "物品：" + Program.bll.strItems[itemID * 2] + " ID:" + itemID;
+                lab_ItemDescribe2.Text = "描述：" + Program.bll.strItems[itemID * 2 + 1];
             }
             else
             {
@@ -107,10 +107,10 @@ namespace UI
 
         private void btn_Apply_Click(object sender, EventArgs e)
         {
-            int selectindex;
+            int itemID;
             if (list_items.SelectedItems.Count == 1)
             {
-                selectindex = (int)list_items.SelectedItems[0].Tag;
+                itemID = (int)list_items.SelectedItems[0].Tag;
             }
             else
             {
@@ -132,7 +132,7 @@ namespace UI
 
 
             BLL.StItemData itemdata = new BLL.StItemData();
-            itemdata.ID = selectindex;
+            itemdata.ID = itemID;
             itemdata.Num = num;
 
             // The combo box order must match BLL.ItemTypeEnum, because the selected index is cast
