@@ -32,10 +32,10 @@ namespace UI
         }
 
         /*绘制物品列表*/
-        public void DrawItemList(string[] strItems, int[] indeces = null)
+        public void DrawItemList(string[] strItems, int[] ids = null)
         {
           
-            if (indeces == null)
+            if (ids == null)
             {
                 list_items.Items.Clear();
                 list_items.BeginUpdate();
@@ -58,15 +58,15 @@ namespace UI
             {
                 list_items.Items.Clear();
                 list_items.BeginUpdate();
-                // Here indeces are item IDs, so each is doubled to reach its name.
-                for (int i = 0; i < indeces.Length; i++)
+                // Each item ID is doubled to reach its name.
+                for (int i = 0; i < ids.Length; i++)
                 {
-                    string name = strItems[indeces[i] * 2];
+                    string name = strItems[ids[i] * 2];
                     if (name != "Invalid Message" && name != "Unavailable" && name != "")
                     {
                         ListViewItem listitem = new ListViewItem();
-                        listitem.Tag = indeces[i];
-                        listitem.Text = strItems[indeces[i] * 2];
+                        listitem.Tag = ids[i];
+                        listitem.Text = strItems[ids[i] * 2];
                         list_items.Items.Add(listitem);
                     }
                 }
