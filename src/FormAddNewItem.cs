@@ -19,8 +19,7 @@ namespace UI
             // restore every item without rebuilding it.
             cache_FullList = new ListViewItem[list_items.Items.Count];
             list_items.Items.CopyTo(cache_FullList, 0);
-            // Index 2 selects the third target, "物品栏 临时", as the default.
-            cob_TargetBox.SelectedIndex = 2;
+            cob_TargetBox.SelectedIndex = (int)BLL.ItemTypeEnum.InventoryTemporary;
         }
 
         private void FormClose(object sender, FormClosingEventArgs e)
